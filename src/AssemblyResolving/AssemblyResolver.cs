@@ -1,0 +1,168 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Security.Cryptography;
+using System.Collections;
+using StringTable;
+
+namespace AssemblyResolving
+{
+    /// <summary>
+    /// Resolves assemblies that normal probing cannot find, first from those already loaded, then
+    /// from embedded resources, caching results by full requested name.
+    /// </summary>
+    internal class AssemblyResolver
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void RegisterAssemblyResolver()
+        {
+            // Guarded so repeated calls, from the static constructor and from Main, attach the
+            // handler only once.
+            if (isRegistered == false)
+            {
+                isRegistered = true;
+                AppDomain domain = AppDomain.CurrentDomain;
+                domain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static Assembly OnAssemblyResolve(Object sender, ResolveEventArgs args)
+        {
+            // The whole lookup runs under one lock so two threads resolving the same name cannot
+            // both add it to the table, which would throw on the duplicate key.
+            lock (loadedAssemblies)
+            {
+                string name = args.Name.Trim();
+                object dll = loadedAssemblies[name];
+                if (dll == null)
+                {
+                    try
+                    {
+                        // Compares only the simple name, case-insensitively, so any loaded version
+                        // satisfies the request.
+                        string noVers = GetShortName(name);
+                        Assembly[] loaded = AppDomain.CurrentDomain.GetAssemblies();
+                        foreach (Assembly assm in loaded)
+                        {
+                            if (assm.GetName().Name.ToUpper() == noVers.ToUpper())
+                            {
+                                return assm;
+                            }
+                        }
+                    }
+                    catch
+                    {
+                    }
+                }
+
+                if (dll == null)
+                {
+                    try
+                    {
+                        // The machine key store is used for RSA containers from here on,
+                        // process-wide.
+                        RSACryptoServiceProvider.UseMachineKeyStore = true;
+                        string file = GetShortName(name);
+
+                        byte[] nB = Encoding.Unicode.GetBytes(file);
+                        // The resource name is a prefix plus the Base64 hash of the UTF-16 bytes
+                        // of the simple name, so it must match how resources were named at build
+                        // time.
+                        string resName = StringLookup.GetString(11088) + Convert.ToBase64String(StringLookup.ComputeHash(nB));
+
+                        Stream resAssm = typeof(AssemblyResolver).Assembly.GetManifestResourceStream(resName);
+                        if (resAssm != null) 
+                        {
+                            try 
+                            {
+                                BinaryReader r = new BinaryReader(resAssm);
+                                r.BaseStream.Position = 0;
+                                byte[] dB = new byte[resAssm.Length];
+                                r.Read(dB, 0, dB.Length);
+                                r.Close();
+
+                                bool can = false;
+                                Assembly asm = null;
+                                try
+                                {
+                                    asm = System.Reflection.Assembly.Load(dB);
+                                }
+                                catch (System.IO.FileLoadException)
+                                {
+                                    // An image that cannot load from bytes is retried from a file
+                                    // on disk.
+                                    can = true;
+                                }
+                                catch (System.BadImageFormatException)
+                                {
+                                    can = true;
+                                }
+
+                                if (can)
+                                {
+                                    // The temp folder is keyed by resource name; an existing file
+                                    // is reused as is and never rewritten, even if stale.
+                                    string tempDir = Path.Combine(Path.GetTempPath(), resName);
+                                    string path = Path.Combine(tempDir, file + StringLookup.GetString(11120));
+
+                                    if (!File.Exists(path))
+                                    {
+                                        Directory.CreateDirectory(Path.GetDirectoryName(path));
+                                        FileStream w = new FileStream(path, FileMode.Create, FileAccess.Write);
+                                        w.Write(dB, 0, dB.Length);
+                                        w.Close();
+                                    }
+
+                                    asm = System.Reflection.Assembly.LoadFile(path);
+                                    // Only successful loads are cached; a name with no resource is
+                                    // looked up again on every request.
+                                    loadedAssemblies.Add(name, asm);
+                                }
+                                else
+                                {
+                                    loadedAssemblies.Add(name, asm);
+                                }
+
+                                return asm;
+                            }
+                            catch
+                            {
+                            }
+                        }
+                    }
+                    catch
+                    {
+                    }
+                }
+                else
+                {
+                    return (Assembly)dll;
+                }
+            }
+
+            // Returning null lets the runtime raise its usual load failure.
+            return null;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static string GetShortName(string name)
+        {
+            string noVers = name.Trim();
+            int ind = noVers.IndexOf(',');
+            if (ind >= 0)
+                noVers = noVers.Substring(0, ind);
+            return noVers;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public AssemblyResolver()
+        {
+            
+        }
+
+        private static Hashtable loadedAssemblies = new Hashtable();
+        private static bool isRegistered = false;
+    }
+}
