@@ -644,14 +644,14 @@ namespace pelrelin {
             this.gfToolStripMenuItem.Name = "gfToolStripMenuItem";
             this.gfToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.gfToolStripMenuItem.Text = "抢鸿包";
-            this.gfToolStripMenuItem.Click += new System.EventHandler(this.奖励明细ToolStripMenuItem_Click);
+            this.gfToolStripMenuItem.Click += new System.EventHandler(this.抢红包ToolStripMenuItem_Click);
             // 
             // hmToolStripMenuItem
             // 
             this.hmToolStripMenuItem.Name = "hmToolStripMenuItem";
             this.hmToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.hmToolStripMenuItem.Text = "奖励明细";
-            this.hmToolStripMenuItem.Click += new System.EventHandler(this.抢红包ToolStripMenuItem_Click);
+            this.hmToolStripMenuItem.Click += new System.EventHandler(this.奖励明细ToolStripMenuItem_Click);
             // 
             // timer1
             // 
