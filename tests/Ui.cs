@@ -74,6 +74,18 @@ namespace pelrelin.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
+        /// <summary>Logs the account in through the login dialog.</summary>
+        internal static void LogIn(string account, string pass)
+        {
+            using (var login = new pelrelin.frm.frmLogin())
+            {
+                Get<CCWin.SkinControl.SkinTextBox>(login, "txtAccount").SkinTxt.Text = account;
+                Get<CCWin.SkinControl.SkinTextBox>(login, "txtPass").SkinTxt.Text = pass;
+                Click(login, "btnLogin_Click");
+            }
+            Assert.True(Public.PublicClass.checkLogin());
+        }
+
         static string OpenedLog => Environment.GetEnvironmentVariable("XDG_OPEN_LOG") ?? "/tmp/pelrelin-xdg-open.log";
 
         /// <summary>Runs the action and returns the URLs it handed to the browser stand-in.</summary>

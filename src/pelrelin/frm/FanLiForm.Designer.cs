@@ -497,6 +497,9 @@ namespace pelrelin.frm
             this.pcbPicUrl.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pcbPicUrl.TabIndex = 1;
             this.pcbPicUrl.TabStop = false;
+            // Loaded before ImageLocation's setter returns: Mono's asynchronous load keeps its
+            // connection and stalls the requests that follow.
+            this.pcbPicUrl.WaitOnLoad = true;
             // 
             // FanLiForm
             // 
