@@ -195,7 +195,7 @@ namespace pelrelin {
             System.Uri linkUri;
             if (System.Uri.TryCreate(linkurl, System.UriKind.Absolute, out linkUri)
                 && (linkUri.Scheme == System.Uri.UriSchemeHttp || linkUri.Scheme == System.Uri.UriSchemeHttps)) {
-                System.Diagnostics.Process.Start(linkurl);
+                Public.PublicClass.OpenWeb(linkurl);
             }
         }
 
