@@ -88,7 +88,7 @@ app.MapGet("/api/goods.mapi", (string id) =>
 
 // A blank 1x1 PNG stands in for every product picture.
 app.MapGet("/pic/{id}.png", (string id) => Results.Bytes(Convert.FromBase64String(
-    "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg=="), "image/png"));
+    "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAAC0lEQVR4nGNgAAIAAAUAAXpeqz8AAAAASUVORK5CYII="), "image/png"));
 
 // The portal, reached through http_proxy with the full URL in the request line.
 app.MapGet("/open/v2/agent", (string token, string act) =>
