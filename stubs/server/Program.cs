@@ -46,7 +46,7 @@ app.MapPost("/UpdateServer.asmx", (HttpRequest request) => Soap(request, (name, 
     {
         var account = param("loginAccount");
         var count = int.Parse(param("count"), CultureInfo.InvariantCulture);
-        if (!accounts.TryGetValue(account, out var a) || count < 0 || a.Credits < count) return "-1";
+        if (!accounts.TryGetValue(account, out var a) || a.Credits < count) return "-1";
         a.Credits -= count;
         deductions.Add((account, count, a.Credits, DateTime.Now));
         return a.Credits.ToString();
