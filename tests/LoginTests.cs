@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CCWin.SkinControl;
 using pelrelin.frm;
 using Public;
 using Xunit;
@@ -8,13 +7,6 @@ namespace pelrelin.Tests
 {
     public class LoginTests
     {
-        static System.Collections.Generic.List<string> Submit(frmLogin login, string account, string pass)
-        {
-            Ui.Get<SkinTextBox>(login, "txtAccount").SkinTxt.Text = account;
-            Ui.Get<SkinTextBox>(login, "txtPass").SkinTxt.Text = pass;
-            return Ui.Answering(() => Ui.Click(login, "btnLogin_Click"));
-        }
-
         [Fact]
         public void LoginFromMainWindowThenTimerShowsAccountAndRefreshesCredits()
         {
@@ -22,7 +14,7 @@ namespace pelrelin.Tests
             using (var main = new frmMain())
             {
                 main.Show();
-                Ui.Answering(() => Ui.Click(main, "skinButton2_Click"), inspect: f => Submit((frmLogin)f, "buyer02", "pass02"));
+                Ui.Answering(() => Ui.Click(main, "skinButton2_Click"), inspect: f => Ui.Submit((frmLogin)f, "buyer02", "pass02"));
                 Assert.True(PublicClass.checkLogin());
                 Assert.Equal("buyer02", PublicClass.loginAccount);
                 Assert.Equal("buyer02", PublicClass.TBid);
@@ -48,7 +40,7 @@ namespace pelrelin.Tests
             using (var login = new frmLogin())
             {
                 login.Show();
-                Assert.Equal(new[] { "账号或密码错误" }, Submit(login, "buyer01", "wrong"));
+                Assert.Equal(new[] { "账号或密码错误" }, Ui.Submit(login, "buyer01", "wrong"));
                 Assert.False(PublicClass.checkLogin());
             }
         }
@@ -62,7 +54,7 @@ namespace pelrelin.Tests
                 login.Show();
                 // Any call would now fail, so a refusal here proves nothing was sent.
                 Ui.Get<LoginServer.getLoginServer>(login, "login").Url = "http://127.0.0.1:9/LoginServer.asmx";
-                Assert.Equal(new[] { "请输入账号和密码！" }, Submit(login, "buyer01", ""));
+                Assert.Equal(new[] { "请输入账号和密码！" }, Ui.Submit(login, "buyer01", ""));
                 Assert.False(PublicClass.checkLogin());
             }
         }

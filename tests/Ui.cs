@@ -74,14 +74,20 @@ namespace pelrelin.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
+        /// <summary>Fills the login dialog and presses its button; returns the messages it shows.</summary>
+        internal static List<string> Submit(pelrelin.frm.frmLogin login, string account, string pass)
+        {
+            Get<CCWin.SkinControl.SkinTextBox>(login, "txtAccount").SkinTxt.Text = account;
+            Get<CCWin.SkinControl.SkinTextBox>(login, "txtPass").SkinTxt.Text = pass;
+            return Answering(() => Click(login, "btnLogin_Click"));
+        }
+
         /// <summary>Logs the account in through the login dialog.</summary>
         internal static void LogIn(string account, string pass)
         {
             using (var login = new pelrelin.frm.frmLogin())
             {
-                Get<CCWin.SkinControl.SkinTextBox>(login, "txtAccount").SkinTxt.Text = account;
-                Get<CCWin.SkinControl.SkinTextBox>(login, "txtPass").SkinTxt.Text = pass;
-                Click(login, "btnLogin_Click");
+                Submit(login, account, pass);
             }
             Assert.True(Public.PublicClass.checkLogin());
         }
