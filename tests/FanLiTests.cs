@@ -73,7 +73,7 @@ namespace pelrelin.Tests
                 Assert.Equal(new[] { "该商品暂无优惠券信息，将直接打开购物链接。" }, messages);
 
                 Ui.Get<SkinTextBox>(form, "txtShopUrl").SkinTxt.Text = "https://item.shop.example/item.htm?id=999";
-                Assert.Equal(new[] { Api + "old.mapi?id=999" },
+                Assert.Equal(new[] { "https://item.shop.example/item.htm?id=999" },
                     Ui.Opened(() => messages = Ui.Answering(() => Ui.Click(form, "skinButton1_Click"), DialogResult.Yes)));
                 Assert.StartsWith("此商品还未加入三方返利商品库", Assert.Single(messages));
             }
@@ -95,6 +95,23 @@ namespace pelrelin.Tests
                 Assert.Equal(PublicClass.Count + "章鱼币", Label(form, "lblTuiXiaoJuan"));
                 Assert.Equal("https://s.click.shop.example/t?id=" + id + "&adzoneId=" + PublicClass.adzoneId
                     + "&siteId=" + PublicClass.siteId + "&xy=" + PublicClass.token + PublicClass.mm_Id + PublicClass.ordercode, Assert.Single(opened));
+            }
+        }
+
+        [Fact]
+        public void LinkRebateChargesNothingWhenQueryFindsNoCouponAfterCouponGoods()
+        {
+            using (var form = Open("buyer01", "pass01", "https://item.shop.example/item.htm?id=520001"))
+            {
+                Ui.Answering(() => Ui.Click(form, "skinButton1_Click"));
+                string before = PublicClass.Count;
+                Ui.Get<SkinTextBox>(form, "txtShopUrl").SkinTxt.Text = "https://item.shop.example/item.htm?id=520003";
+                Ui.Get<SkinCheckBox>(form, "chkIsFanLi").Checked = true;
+                var messages = new System.Collections.Generic.List<string>();
+                var opened = Ui.Opened(() => messages = Ui.Answering(() => Ui.Click(form, "btnLinkFanli_Click")));
+                Assert.Equal(new[] { "该商品暂无优惠券信息，将直接打开购物链接。" }, messages);
+                Assert.Equal(new[] { "https://item.shop.example/item.htm?id=520003" }, opened);
+                Assert.Equal(before, PublicClass.Count);
             }
         }
 

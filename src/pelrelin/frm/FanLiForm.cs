@@ -56,6 +56,9 @@ namespace pelrelin.frm
 
             //获取商品ID
             string shoplinks = PublicClass.GetGoodsID(txtShopUrl.SkinTxt.Text);
+            // The charge figures of an earlier product must not outlive a query that fills none.
+            lblComRate.Text = "";
+            lblCouponPrice.Text = "";
 
             try
             {
@@ -89,7 +92,7 @@ namespace pelrelin.frm
                     DialogResult t = MessageBox.Show("此商品还未加入三方返利商品库,建议优先购买已加入商品,你可以直接购物是否继续？", "提示", MessageBoxButtons.YesNo);
                     if (t == DialogResult.Yes)
                     {
-                        Public.PublicClass.OpenWeb(PublicClass.WebAPIContext + "old.mapi?id=" + shoplinks);
+                        Public.PublicClass.OpenWeb(txtShopUrl.SkinTxt.Text);
                         return;
                     }
                     else
@@ -184,8 +187,13 @@ namespace pelrelin.frm
                 return;
             }
             // Re-runs the query so the picture and the coupon and rate labels match the link now
-            // in the box. The charge below is read from those labels.
+            // in the box. The charge below is read from those labels; a query that filled none
+            // leaves them empty, and nothing is charged.
             skinButton1_Click(null, null);
+            if (lblCouponPrice.Text == "" || lblComRate.Text == "")
+            {
+                return;
+            }
             // 获取商品ID
             string shoplinks = PublicClass.GetGoodsID(txtShopUrl.SkinTxt.Text);
             String gotopic;
@@ -206,21 +214,29 @@ namespace pelrelin.frm
                 ContentType = "application/json; charset=UTF-8",// Content-Type标头内容 
                 Referer = "http://127.0.0.1",//来源URL     可选项   
             };
-            //初始化类
-            result = Readhttp.GetHtml(item);
-            //返回Html
-            HtmlData = result.Html;
+            try
+            {
+                //初始化类
+                result = Readhttp.GetHtml(item);
+                //返回Html
+                HtmlData = result.Html;
 
-            JObject jbOBJ = (JObject)JsonConvert.DeserializeObject(HtmlData);
-            JObject jObj_1 = (JObject)jbOBJ["data"];
-            gotopic = jObj_1["click_url"].ToString();
+                JObject jbOBJ = (JObject)JsonConvert.DeserializeObject(HtmlData);
+                JObject jObj_1 = (JObject)jbOBJ["data"];
+                gotopic = jObj_1["click_url"].ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("获取返利链接错误：" + ex.ToString());
+                return;
+            }
 
             // 按券额与佣金率计算需扣取的章鱼币
             string couponText = lblCouponPrice.Text;
             couponText = couponText.Replace("元", "").Trim();
             // The charge is worked out from the coupon and rate labels, so those labels must hold
-            // numbers. That is why the query above is re-run first. If they are empty or hold
-            // other text, float.Parse throws, and nothing in this method catches it.
+            // numbers. That is why the query above is re-run first. If they hold other text,
+            // float.Parse throws, and nothing in this method catches it.
             float couponValue = (float.Parse(couponText) + 0.5f) * 10f;
             string rateText = lblComRate.Text;
             rateText = rateText.Replace("%", "");
