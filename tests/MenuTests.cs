@@ -24,6 +24,18 @@ namespace pelrelin.Tests
             return Ui.OpenForm<T>();
         }
 
+        /// <summary>A token the portal refuses: the window still opens, after a message.</summary>
+        static void OpensDespiteRefusedToken<T>(frmMain main, string item, string message) where T : Form
+        {
+            PublicClass.token = "EXPIRED";
+            try
+            {
+                Assert.StartsWith(message, Assert.Single(Ui.Answering(Ui.Get<ToolStripMenuItem>(main, item).PerformClick)));
+                using (T form = Ui.OpenForm<T>()) Assert.True(form.Visible);
+            }
+            finally { PublicClass.token = "YOUR_TOKEN"; }
+        }
+
         [Fact]
         public void ProfitDetailsNeedLoginThenShowPortalRatesAndOpenCostPage()
         {
@@ -32,6 +44,7 @@ namespace pelrelin.Tests
             {
                 Assert.Equal(new[] { "12.5%", "20%", "7.75%" }, new[] { "aliShow", "aliMerchantPc", "aliMerchantM" }.Select(l => Text(profit, l)));
                 Assert.Equal(new[] { "http://portal.example/#/data/cost" }, Ui.Opened(() => Ui.Click(profit, "dataURL_Click")));
+                OpensDespiteRefusedToken<frmProfit>(main, "cszToolStripMenuItem", "获取收益详情错误");
             }
         }
 
@@ -43,6 +56,7 @@ namespace pelrelin.Tests
             {
                 Assert.Equal("36.8元", Text(bonus, "bonus"));
                 Assert.Equal("14", Text(bonus, "orders"));
+                OpensDespiteRefusedToken<frmBonus>(main, "hmToolStripMenuItem", "获取奖励明细错误");
             }
         }
 

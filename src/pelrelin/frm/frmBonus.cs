@@ -37,11 +37,18 @@ namespace pelrelin.frm
 				ContentType = "application/x-www-form-urlencoded",
 				Referer = "http://portal.example/"
 			};
-			HttpResult result = helper.GetHtml(item);
-			JObject json = (JObject)JsonConvert.DeserializeObject(result.Html);
-			JObject data = (JObject)json["data"];
-			bonus.Text = data["bonus"].ToString() + "元";
-			orders.Text = data["orders"].ToString();
+			try
+			{
+				HttpResult result = helper.GetHtml(item);
+				JObject json = (JObject)JsonConvert.DeserializeObject(result.Html);
+				JObject data = (JObject)json["data"];
+				bonus.Text = data["bonus"].ToString() + "元";
+				orders.Text = data["orders"].ToString();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("获取奖励明细错误：" + ex.Message);
+			}
 		}
 
 		private void InitializeComponent()

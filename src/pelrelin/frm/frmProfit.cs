@@ -53,13 +53,20 @@ namespace pelrelin.frm
 				ContentType = "application/x-www-form-urlencoded",
 				Referer = "http://portal.example/"
 			};
-			result = helper.GetHtml(item);
-			string html = result.Html;
-			JObject json = (JObject)JsonConvert.DeserializeObject(html);
-			JObject data = (JObject)json["data"];
-			aliShow.Text = data["aliShow"].ToString() + "%";
-			aliMerchantPc.Text = data["aliMerchantPc"].ToString() + "%";
-			aliMerchantM.Text = data["aliMerchantM"].ToString() + "%";
+			try
+			{
+				result = helper.GetHtml(item);
+				string html = result.Html;
+				JObject json = (JObject)JsonConvert.DeserializeObject(html);
+				JObject data = (JObject)json["data"];
+				aliShow.Text = data["aliShow"].ToString() + "%";
+				aliMerchantPc.Text = data["aliMerchantPc"].ToString() + "%";
+				aliMerchantM.Text = data["aliMerchantM"].ToString() + "%";
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("获取收益详情错误：" + ex.Message);
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
