@@ -62,6 +62,12 @@ namespace pelrelin {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void LoadWeb() {
+            // The browsers belong to the window's thread; the worker hands the work over to it.
+            if (this.InvokeRequired) {
+                this.BeginInvoke(new MethodInvoker(LoadWeb));
+                return;
+            }
+
             khwang.ScriptErrorsSuppressed = true;
             zuowang.ScriptErrorsSuppressed = true;
             taobaowang.ScriptErrorsSuppressed = true;
@@ -187,9 +193,9 @@ namespace pelrelin {
         private void webBrowser4_NewWindow(object sender, System.ComponentModel.CancelEventArgs e) {
             e.Cancel = true;
 
-            string linkurl = ((WebBrowser)sender).Document.ActiveElement.Parent.Parent.GetAttribute("href");
+            string linkurl = ((WebBrowser)sender).Document.ActiveElement?.Parent?.Parent?.GetAttribute("href") ?? "";
             if (linkurl.Equals("")) {
-                linkurl = ((WebBrowser)sender).Document.ActiveElement.Parent.GetAttribute("href");
+                linkurl = ((WebBrowser)sender).Document.ActiveElement?.Parent?.GetAttribute("href") ?? "";
             }
 
             System.Uri linkUri;
