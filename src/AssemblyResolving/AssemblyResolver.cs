@@ -103,11 +103,11 @@ namespace AssemblyResolving
                                 if (can)
                                 {
                                     // The temp folder is keyed by resource name; an existing file
-                                    // is reused as is and never rewritten, even if stale.
+                                    // is reused only while it holds these very bytes.
                                     string tempDir = Path.Combine(Path.GetTempPath(), resName);
                                     string path = Path.Combine(tempDir, file + StringLookup.GetString(11120));
 
-                                    if (!File.Exists(path))
+                                    if (!File.Exists(path) || !StructuralComparisons.StructuralEqualityComparer.Equals(File.ReadAllBytes(path), dB))
                                     {
                                         Directory.CreateDirectory(Path.GetDirectoryName(path));
                                         FileStream w = new FileStream(path, FileMode.Create, FileAccess.Write);
