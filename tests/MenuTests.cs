@@ -27,13 +27,14 @@ namespace pelrelin.Tests
         /// <summary>A token the portal refuses: the window still opens, after a message.</summary>
         static void OpensDespiteRefusedToken<T>(frmMain main, string item, string message) where T : Form
         {
+            string token = PublicClass.token;
             PublicClass.token = "EXPIRED";
             try
             {
                 Assert.StartsWith(message, Assert.Single(Ui.Answering(Ui.Get<ToolStripMenuItem>(main, item).PerformClick)));
                 using (T form = Ui.OpenForm<T>()) Assert.True(form.Visible);
             }
-            finally { PublicClass.token = "YOUR_TOKEN"; }
+            finally { PublicClass.token = token; }
         }
 
         [Fact]
