@@ -14,7 +14,6 @@ namespace AssemblyResolving
     /// </summary>
     internal class AssemblyResolver
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void RegisterAssemblyResolver()
         {
             // Guarded so repeated calls, from the static constructor and from Main, attach the
@@ -27,7 +26,6 @@ namespace AssemblyResolving
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static Assembly OnAssemblyResolve(Object sender, ResolveEventArgs args)
         {
             // The whole lookup runs under one lock so two threads resolving the same name cannot
@@ -146,7 +144,6 @@ namespace AssemblyResolving
             return null;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static string GetShortName(string name)
         {
             string noVers = name.Trim();
@@ -156,7 +153,6 @@ namespace AssemblyResolving
             return noVers;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public AssemblyResolver()
         {
             

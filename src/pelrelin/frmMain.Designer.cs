@@ -36,7 +36,6 @@ namespace pelrelin {
         private WebBrowser webBrowser1;
         private ToolStripMenuItem hmToolStripMenuItem;
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public frmMain() {
             this.helper = new Public.HttpHelper();
             this.paramDic = new System.Collections.Hashtable();
@@ -45,14 +44,12 @@ namespace pelrelin {
             this.InitializeComponent();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void skinButton3_Click(object sender, CCWin.SkinControl.SysButtonEventArgs e) {
             if (e.SysButton.Name == "skinButton1") {
                 skinContextMenuStrip1.Show(Control.MousePosition);
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void frmMain_Load(object sender, System.EventArgs e) {
             Public.PublicClass.Logined = "no";
 
@@ -60,7 +57,6 @@ namespace pelrelin {
             td.Start();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void LoadWeb() {
             // The browsers belong to the window's thread; the worker hands the work over to it.
             if (this.InvokeRequired) {
@@ -96,7 +92,6 @@ namespace pelrelin {
             pgoldwang.Navigate("https://s.pinduoduo.com/search.html#/search/keyword=上衣&rank=0&search_key=43d59182bb784a99b689&searchKey=2d0bb076e19c412f97ab&search_type=search&source=index&page_el_sn=80034");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void skinButton1_Click(object sender, System.EventArgs e) {
             if (Public.PublicClass.checkLogin()) {
                 Public.PublicClass.goodsUrl = skinTextBox1.SkinTxt.Text;
@@ -109,12 +104,10 @@ namespace pelrelin {
             MessageBox.Show("请先登录！");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void 上上ToolStripMenuItem_Click(object sender, System.EventArgs e) {
             MessageBox.Show(Public.PublicClass.siteId + " + " + Public.PublicClass.adzoneId);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void skinTabControl1_Click(object sender, System.EventArgs e) {
             if (this.skinTabControl1.SelectedTab.Name != "jd") {
                 this.Height = 400;
@@ -126,7 +119,6 @@ namespace pelrelin {
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void skinButton2_Click(object sender, System.EventArgs e) {
             if (Public.PublicClass.checkLogin()) {
                 MessageBox.Show("已登录，请不要重复登录！");
@@ -137,7 +129,6 @@ namespace pelrelin {
             f.ShowDialog();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void timer1_Tick(object sender, System.EventArgs e) {
             if (Public.PublicClass.checkLogin()) {
                 timer1.Interval = 60000;
@@ -158,7 +149,6 @@ namespace pelrelin {
             windowTitleRefresh(this.pgoldwang);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void windowTitleRefresh(WebBrowser item) {
             if (item.DocumentTitle.Equals("windows_data_error")) {
                 switch (item.Name) {
@@ -205,7 +195,6 @@ namespace pelrelin {
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void skinTextBox1_DoubleClick(object sender, System.EventArgs e) {
             skinTextBox1.SkinTxt.Text = "";
         }
@@ -232,7 +221,6 @@ namespace pelrelin {
             MessageBox.Show("请先登录！");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void kczxToolStripMenuItem_Click(object sender, System.EventArgs e) {
             Public.PublicClass.OpenWeb("http://signup.example/");
         }
@@ -249,7 +237,6 @@ namespace pelrelin {
             base.Dispose(disposing);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));

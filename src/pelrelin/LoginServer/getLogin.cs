@@ -22,7 +22,6 @@ namespace pelrelin.LoginServer {
         private bool useDefaultCredentialsSetExplicitly;
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public getLoginServer() {
             this.Url = global::pelrelin.Properties.Settings.Default.pelrelin_LoginServer_getLoginServer;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
@@ -35,11 +34,9 @@ namespace pelrelin.LoginServer {
         }
         
         public new string Url {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return base.Url;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
                             && (this.useDefaultCredentialsSetExplicitly == false)) 
@@ -51,11 +48,9 @@ namespace pelrelin.LoginServer {
         }
         
         public new bool UseDefaultCredentials {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return base.UseDefaultCredentials;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 base.UseDefaultCredentials = value;
                 this.useDefaultCredentialsSetExplicitly = true;
@@ -72,7 +67,6 @@ namespace pelrelin.LoginServer {
         public event chkDisableCompletedEventHandler chkDisableCompleted;
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getLoginChk", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string getLoginChk(string loginAccount, string loginPass) {
             object[] results = this.Invoke("getLoginChk", new object[] {
@@ -82,13 +76,11 @@ namespace pelrelin.LoginServer {
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getLoginChkAsync(string loginAccount, string loginPass) {
             this.getLoginChkAsync(loginAccount, loginPass, null);
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getLoginChkAsync(string loginAccount, string loginPass, object userState) {
             if ((this.getLoginChkOperationCompleted == null)) {
                 this.getLoginChkOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetLoginChkOperationCompleted);
@@ -98,7 +90,6 @@ namespace pelrelin.LoginServer {
                         loginPass}, this.getLoginChkOperationCompleted, userState);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetLoginChkOperationCompleted(object arg) {
             if ((this.getLoginChkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -107,7 +98,6 @@ namespace pelrelin.LoginServer {
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getLoginRecord", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string getLoginRecord(string loginAccount, string loginPass) {
             object[] results = this.Invoke("getLoginRecord", new object[] {
@@ -117,13 +107,11 @@ namespace pelrelin.LoginServer {
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getLoginRecordAsync(string loginAccount, string loginPass) {
             this.getLoginRecordAsync(loginAccount, loginPass, null);
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getLoginRecordAsync(string loginAccount, string loginPass, object userState) {
             if ((this.getLoginRecordOperationCompleted == null)) {
                 this.getLoginRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetLoginRecordOperationCompleted);
@@ -133,7 +121,6 @@ namespace pelrelin.LoginServer {
                         loginPass}, this.getLoginRecordOperationCompleted, userState);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetLoginRecordOperationCompleted(object arg) {
             if ((this.getLoginRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -142,7 +129,6 @@ namespace pelrelin.LoginServer {
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/chkDisable", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string chkDisable(string loginAccount) {
             object[] results = this.Invoke("chkDisable", new object[] {
@@ -151,13 +137,11 @@ namespace pelrelin.LoginServer {
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void chkDisableAsync(string loginAccount) {
             this.chkDisableAsync(loginAccount, null);
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void chkDisableAsync(string loginAccount, object userState) {
             if ((this.chkDisableOperationCompleted == null)) {
                 this.chkDisableOperationCompleted = new System.Threading.SendOrPostCallback(this.OnchkDisableOperationCompleted);
@@ -166,7 +150,6 @@ namespace pelrelin.LoginServer {
                         loginAccount}, this.chkDisableOperationCompleted, userState);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnchkDisableOperationCompleted(object arg) {
             if ((this.chkDisableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -175,12 +158,10 @@ namespace pelrelin.LoginServer {
         }
         
         /// <remarks/>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {
@@ -203,7 +184,6 @@ namespace pelrelin.LoginServer {
         
         private object[] results;
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal getLoginChkCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
@@ -211,7 +191,6 @@ namespace pelrelin.LoginServer {
         
         /// <remarks/>
         public string Result {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
@@ -227,7 +206,6 @@ namespace pelrelin.LoginServer {
         
         private object[] results;
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal getLoginRecordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
@@ -235,7 +213,6 @@ namespace pelrelin.LoginServer {
         
         /// <remarks/>
         public string Result {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
@@ -251,7 +228,6 @@ namespace pelrelin.LoginServer {
         
         private object[] results;
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal chkDisableCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
@@ -259,7 +235,6 @@ namespace pelrelin.LoginServer {
         
         /// <remarks/>
         public string Result {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));

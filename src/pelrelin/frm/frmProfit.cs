@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using CCWin;
 using CCWin.SkinClass;
@@ -32,13 +31,11 @@ namespace pelrelin.frm
 
 		private SkinButton dataURL;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public frmProfit()
 		{
 			InitializeComponent();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void frmProfit_Load(object sender, EventArgs e)
 		{
 			HttpHelper helper = new HttpHelper();
@@ -69,13 +66,11 @@ namespace pelrelin.frm
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void dataURL_Click(object sender, EventArgs e)
 		{
 			PublicClass.OpenWeb("http://portal.example/#/data/cost");
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)
@@ -85,7 +80,6 @@ namespace pelrelin.frm
 			base.Dispose(disposing);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmProfit));
