@@ -64,11 +64,11 @@ namespace AssemblyResolving
                         RSACryptoServiceProvider.UseMachineKeyStore = true;
                         string file = GetShortName(name);
 
-                        byte[] nB = Encoding.Unicode.GetBytes(file);
+                        byte[] nameBytes = Encoding.Unicode.GetBytes(file);
                         // The resource name is a prefix plus the Base64 hash of the UTF-16 bytes
                         // of the simple name, so it must match how resources were named at build
                         // time.
-                        string resName = StringLookup.GetString(11088) + Convert.ToBase64String(StringLookup.ComputeHash(nB));
+                        string resName = StringLookup.GetString(11088) + Convert.ToBase64String(StringLookup.ComputeHash(nameBytes));
 
                         Stream resAssm = typeof(AssemblyResolver).Assembly.GetManifestResourceStream(resName);
                         if (resAssm != null) 
@@ -77,43 +77,43 @@ namespace AssemblyResolving
                             {
                                 BinaryReader r = new BinaryReader(resAssm);
                                 r.BaseStream.Position = 0;
-                                byte[] dB = new byte[resAssm.Length];
-                                r.Read(dB, 0, dB.Length);
+                                byte[] assemblyBytes = new byte[resAssm.Length];
+                                r.Read(assemblyBytes, 0, assemblyBytes.Length);
                                 r.Close();
 
-                                bool can = false;
+                                bool loadFromFile = false;
                                 Assembly asm = null;
                                 try
                                 {
-                                    asm = System.Reflection.Assembly.Load(dB);
+                                    asm = Assembly.Load(assemblyBytes);
                                 }
-                                catch (System.IO.FileLoadException)
+                                catch (FileLoadException)
                                 {
                                     // An image that cannot load from bytes is retried from a file
                                     // on disk.
-                                    can = true;
+                                    loadFromFile = true;
                                 }
-                                catch (System.BadImageFormatException)
+                                catch (BadImageFormatException)
                                 {
-                                    can = true;
+                                    loadFromFile = true;
                                 }
 
-                                if (can)
+                                if (loadFromFile)
                                 {
                                     // The temp folder is keyed by resource name; an existing file
                                     // is reused only while it holds these very bytes.
                                     string tempDir = Path.Combine(Path.GetTempPath(), resName);
                                     string path = Path.Combine(tempDir, file + StringLookup.GetString(11120));
 
-                                    if (!File.Exists(path) || !StructuralComparisons.StructuralEqualityComparer.Equals(File.ReadAllBytes(path), dB))
+                                    if (!File.Exists(path) || !StructuralComparisons.StructuralEqualityComparer.Equals(File.ReadAllBytes(path), assemblyBytes))
                                     {
                                         Directory.CreateDirectory(Path.GetDirectoryName(path));
                                         FileStream w = new FileStream(path, FileMode.Create, FileAccess.Write);
-                                        w.Write(dB, 0, dB.Length);
+                                        w.Write(assemblyBytes, 0, assemblyBytes.Length);
                                         w.Close();
                                     }
 
-                                    asm = System.Reflection.Assembly.LoadFile(path);
+                                    asm = Assembly.LoadFile(path);
                                     // Only successful loads are cached; a name with no resource is
                                     // looked up again on every request.
                                     loadedAssemblies.Add(name, asm);
@@ -151,11 +151,6 @@ namespace AssemblyResolving
             if (ind >= 0)
                 noVers = noVers.Substring(0, ind);
             return noVers;
-        }
-
-        public AssemblyResolver()
-        {
-            
         }
 
         private static Hashtable loadedAssemblies = new Hashtable();
