@@ -39,9 +39,7 @@ namespace pelrelin.frm
 		private void frmProfit_Load(object sender, EventArgs e)
 		{
 			HttpHelper helper = new HttpHelper();
-			HttpItem item = null;
-			HttpResult result = null;
-			item = new HttpItem
+			HttpItem item = new HttpItem
 			{
 				URL = "http://portal.example/open/v2/agent?token=" + PublicClass.token + "&act=sy",
 				Accept = "text/html, application/xhtml+xml, */*",
@@ -52,9 +50,8 @@ namespace pelrelin.frm
 			};
 			try
 			{
-				result = helper.GetHtml(item);
-				string html = result.Html;
-				JObject json = (JObject)JsonConvert.DeserializeObject(html);
+				HttpResult result = helper.GetHtml(item);
+				JObject json = (JObject)JsonConvert.DeserializeObject(result.Html);
 				JObject data = (JObject)json["data"];
 				aliShow.Text = data["aliShow"].ToString() + "%";
 				aliMerchantPc.Text = data["aliMerchantPc"].ToString() + "%";
