@@ -28,7 +28,7 @@ namespace pelrelin.frm
         /// <summary>
         ///  返回URL服务器数据
         /// </summary>
-        System.String HtmlData;
+        string HtmlData;
 
         public FanLiForm()
         {
@@ -51,11 +51,11 @@ namespace pelrelin.frm
         // 查询 +++++++++++++++++++++++++++++++++++++++ 1 +++++++++++++++++++++++++++++++++++++++
         private void skinButton1_Click(object sender, EventArgs e)
         {
-            string gotopic = "";
-            Boolean Result;
+            string shopUrl = "";
+            bool inLibrary;
 
             //获取商品ID
-            string shoplinks = PublicClass.GetGoodsID(txtShopUrl.SkinTxt.Text);
+            string goodsId = PublicClass.GetGoodsID(txtShopUrl.SkinTxt.Text);
             // The charge figures of an earlier product must not outlive a query that fills none.
             lblComRate.Text = "";
             lblCouponPrice.Text = "";
@@ -63,7 +63,7 @@ namespace pelrelin.frm
             try
             {
                 // 页面详情LINK
-                string isOn_TBaoKeDetail = PublicClass.WebAPIContext + "old.mapi?id=" + shoplinks;
+                string isOn_TBaoKeDetail = PublicClass.WebAPIContext + "old.mapi?id=" + goodsId;
 
                 // 通过商品ID查询：是否已加入到达人淘宝客商品及推广费计算
                 item = new HttpItem()
@@ -80,17 +80,17 @@ namespace pelrelin.frm
                 //返回Html
                 HtmlData = result.Html;
 
-                JObject array = (JObject)JsonConvert.DeserializeObject(HtmlData);
-                JObject jObj_1 = (JObject)array["response"];
+                JObject json = (JObject)JsonConvert.DeserializeObject(HtmlData);
+                JObject response = (JObject)json["response"];
                 // The reply must carry response.flag as "true" or "false". A missing field or any
                 // other value throws and falls into the catch below, which opens the record page.
-                Result = Boolean.Parse(jObj_1["flag"].ToString());
-                if (!Result)
+                inLibrary = bool.Parse(response["flag"].ToString());
+                if (!inLibrary)
                 {
                     // Both answers leave the method without filling the labels, so no charge
                     // figures exist for this product.
-                    DialogResult t = MessageBox.Show("此商品还未加入三方返利商品库,建议优先购买已加入商品,你可以直接购物是否继续？", "提示", MessageBoxButtons.YesNo);
-                    if (t == DialogResult.Yes)
+                    DialogResult answer = MessageBox.Show("此商品还未加入三方返利商品库,建议优先购买已加入商品,你可以直接购物是否继续？", "提示", MessageBoxButtons.YesNo);
+                    if (answer == DialogResult.Yes)
                     {
                         Public.PublicClass.OpenWeb(txtShopUrl.SkinTxt.Text);
                         return;
@@ -102,8 +102,8 @@ namespace pelrelin.frm
                 }
                 else
                 {
-                    JObject jObj_2 = (JObject)array["data"];
-                    gotopic = jObj_2["url"].ToString();
+                    JObject data = (JObject)json["data"];
+                    shopUrl = data["url"].ToString();
                 }
             }
             catch (Exception ex)
@@ -123,7 +123,7 @@ namespace pelrelin.frm
                 // 预获取POST数据
                 string postDetail = PublicClass.WebAPIContext + "old.mapi?"
                                   + "t=" + PublicClass.t
-                                  + "&TSMID=" + shoplinks
+                                  + "&TSMID=" + goodsId
                                   + "&xy=" + PublicClass.token
                                   + PublicClass.mm_Id
                                   + PublicClass.ordercode;
@@ -142,31 +142,31 @@ namespace pelrelin.frm
                 //返回Html
                 HtmlData = result.Html;
 
-                JObject jbOBJ = (JObject)JsonConvert.DeserializeObject(HtmlData);
-                JObject jObj_3 = (JObject)jbOBJ["data"];
-                string coupons = jObj_3["coupons"].ToString();
+                JObject json = (JObject)JsonConvert.DeserializeObject(HtmlData);
+                JObject data = (JObject)json["data"];
+                string coupons = data["coupons"].ToString();
                 // The coupons field is checked as text. Both an empty value and an empty JSON
                 // array mean there is no coupon, and only then is the plain shopping link opened.
                 if (!string.IsNullOrEmpty(coupons) && !coupons.Equals("[]"))
                 {
-                    JArray jAry = (JArray)jObj_3["coupons"];
+                    JArray couponList = (JArray)data["coupons"];
                     // Only the first coupon entry fills the labels; any further entries are
                     // ignored.
-                    JObject jObj_4 = (JObject)jAry[0];
+                    JObject coupon = (JObject)couponList[0];
 
-                    pcbPicUrl.ImageLocation = jObj_4["item_pic"].ToString();
-                    lblcount.Text = jObj_4["item_name"].ToString();
-                    skinLabel13.Text = jObj_4["commissionRate"].ToString();
-                    skinLabel5.Text = jObj_4["est_commission"].ToString();
-                    skinLabel4.Text = jObj_4["order_price"].ToString() + "元";
-                    skinLabel2.Text = jObj_4["est_share"].ToString() + "元";
-                    lblComRate.Text = jObj_4["commission_rate"].ToString() + "%";
-                    lblCouponPrice.Text = jObj_4["n_coupon"].ToString() + "元";
+                    pcbPicUrl.ImageLocation = coupon["item_pic"].ToString();
+                    lblcount.Text = coupon["item_name"].ToString();
+                    skinLabel13.Text = coupon["commissionRate"].ToString();
+                    skinLabel5.Text = coupon["est_commission"].ToString();
+                    skinLabel4.Text = coupon["order_price"].ToString() + "元";
+                    skinLabel2.Text = coupon["est_share"].ToString() + "元";
+                    lblComRate.Text = coupon["commission_rate"].ToString() + "%";
+                    lblCouponPrice.Text = coupon["n_coupon"].ToString() + "元";
                 }
                 else
                 {
                     MessageBox.Show("该商品暂无优惠券信息，将直接打开购物链接。");
-                    Public.PublicClass.OpenWeb(gotopic);
+                    Public.PublicClass.OpenWeb(shopUrl);
                 }
             }
             catch (Exception ex)
@@ -195,10 +195,10 @@ namespace pelrelin.frm
                 return;
             }
             // 获取商品ID
-            string shoplinks = PublicClass.GetGoodsID(txtShopUrl.SkinTxt.Text);
-            String gotopic;
+            string goodsId = PublicClass.GetGoodsID(txtShopUrl.SkinTxt.Text);
+            string rebateUrl;
 
-            string hrefUrl = PublicClass.WebAPIContext + "detail.mapi?TSMID=" + shoplinks
+            string hrefUrl = PublicClass.WebAPIContext + "detail.mapi?TSMID=" + goodsId
                            + "&adzoneId=" + PublicClass.adzoneId
                            + "&siteId=" + PublicClass.siteId
                            + "&xy=" + PublicClass.token
@@ -221,9 +221,9 @@ namespace pelrelin.frm
                 //返回Html
                 HtmlData = result.Html;
 
-                JObject jbOBJ = (JObject)JsonConvert.DeserializeObject(HtmlData);
-                JObject jObj_1 = (JObject)jbOBJ["data"];
-                gotopic = jObj_1["click_url"].ToString();
+                JObject json = (JObject)JsonConvert.DeserializeObject(HtmlData);
+                JObject data = (JObject)json["data"];
+                rebateUrl = data["click_url"].ToString();
             }
             catch (Exception ex)
             {
@@ -265,7 +265,7 @@ namespace pelrelin.frm
             {
                 PublicClass.Count = scount.ToString();
                 lblTuiXiaoJuan.Text = PublicClass.Count + "章鱼币";
-                Public.PublicClass.OpenWeb(gotopic);
+                Public.PublicClass.OpenWeb(rebateUrl);
             }
             else
             {
