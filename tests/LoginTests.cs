@@ -14,13 +14,13 @@ namespace pelrelin.Tests
             using (var main = new frmMain())
             {
                 main.Show();
-                Ui.Answering(() => Ui.Click(main, "skinButton2_Click"), inspect: f => Ui.Submit((frmLogin)f, "buyer02", "pass02"));
+                Ui.Answering(() => Ui.Click(main, "loginToolStripMenuItem_Click"), inspect: f => Ui.Submit((frmLogin)f, "buyer02", "pass02"));
                 Assert.True(PublicClass.checkLogin());
                 Assert.Equal("buyer02", PublicClass.loginAccount);
                 Assert.Equal("buyer02", PublicClass.TBid);
                 Assert.Equal("3", PublicClass.Count);
 
-                Assert.Equal(new[] { "已登录，请不要重复登录！" }, Ui.Answering(() => Ui.Click(main, "skinButton2_Click")));
+                Assert.Equal(new[] { "已登录，请不要重复登录！" }, Ui.Answering(() => Ui.Click(main, "loginToolStripMenuItem_Click")));
 
                 PublicClass.Count = "";
                 Ui.Click(main, "timer1_Tick");

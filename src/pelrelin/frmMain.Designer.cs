@@ -4,7 +4,7 @@ namespace pelrelin {
 
     public class frmMain : CCWin.CCSkinMain {
         private Public.HttpHelper helper;
-        private Public.HttpItem httpItme;
+        private Public.HttpItem httpItem;
         private System.Collections.Hashtable paramDic;
         private System.Collections.Hashtable paramDic1;
         private LoginServer.getLoginServer login;
@@ -44,7 +44,7 @@ namespace pelrelin {
             this.InitializeComponent();
         }
 
-        private void skinButton3_Click(object sender, CCWin.SkinControl.SysButtonEventArgs e) {
+        private void frmMain_SysBottomClick(object sender, CCWin.SkinControl.SysButtonEventArgs e) {
             if (e.SysButton.Name == "skinButton1") {
                 skinContextMenuStrip1.Show(Control.MousePosition);
             }
@@ -119,7 +119,7 @@ namespace pelrelin {
             }
         }
 
-        private void skinButton2_Click(object sender, System.EventArgs e) {
+        private void loginToolStripMenuItem_Click(object sender, System.EventArgs e) {
             if (Public.PublicClass.checkLogin()) {
                 MessageBox.Show("已登录，请不要重复登录！");
                 return;
@@ -180,7 +180,7 @@ namespace pelrelin {
             }
         }
 
-        private void webBrowser4_NewWindow(object sender, System.ComponentModel.CancelEventArgs e) {
+        private void webBrowser_NewWindow(object sender, System.ComponentModel.CancelEventArgs e) {
             e.Cancel = true;
 
             string linkurl = ((WebBrowser)sender).Document.ActiveElement?.Parent?.Parent?.GetAttribute("href") ?? "";
@@ -353,7 +353,7 @@ namespace pelrelin {
             this.khwang.Size = new System.Drawing.Size(559, 244);
             this.khwang.TabIndex = 0;
             this.khwang.Url = new System.Uri("", System.UriKind.Relative);
-            this.khwang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser4_NewWindow);
+            this.khwang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser_NewWindow);
             // 
             // zuob
             // 
@@ -379,7 +379,7 @@ namespace pelrelin {
             this.zuowang.Size = new System.Drawing.Size(559, 244);
             this.zuowang.TabIndex = 0;
             this.zuowang.Url = new System.Uri("", System.UriKind.Relative);
-            this.zuowang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser4_NewWindow);
+            this.zuowang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser_NewWindow);
             // 
             // taobao
             // 
@@ -407,7 +407,7 @@ namespace pelrelin {
             this.taobaowang.Size = new System.Drawing.Size(559, 244);
             this.taobaowang.TabIndex = 0;
             this.taobaowang.Url = new System.Uri("", System.UriKind.Relative);
-            this.taobaowang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser4_NewWindow);
+            this.taobaowang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser_NewWindow);
             // 
             // tianmao
             // 
@@ -434,7 +434,7 @@ namespace pelrelin {
             this.tianmaowang.Size = new System.Drawing.Size(559, 244);
             this.tianmaowang.TabIndex = 0;
             this.tianmaowang.Url = new System.Uri("", System.UriKind.Relative);
-            this.tianmaowang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser4_NewWindow);
+            this.tianmaowang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser_NewWindow);
             // 
             // jd
             // 
@@ -475,7 +475,7 @@ namespace pelrelin {
             this.yjjfwang.Size = new System.Drawing.Size(559, 244);
             this.yjjfwang.TabIndex = 0;
             this.yjjfwang.Url = new System.Uri("", System.UriKind.Relative);
-            this.yjjfwang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser4_NewWindow);
+            this.yjjfwang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser_NewWindow);
             // 
             // pddj
             // 
@@ -502,7 +502,7 @@ namespace pelrelin {
             this.pgoldwang.Size = new System.Drawing.Size(559, 244);
             this.pgoldwang.TabIndex = 0;
             this.pgoldwang.Url = new System.Uri("", System.UriKind.Relative);
-            this.pgoldwang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser4_NewWindow);
+            this.pgoldwang.NewWindow += new System.ComponentModel.CancelEventHandler(this.webBrowser_NewWindow);
             // 
             // imageList1
             // 
@@ -616,7 +616,7 @@ namespace pelrelin {
             this.loginToolStripMenuItem.Name = "loginToolStripMenuItem";
             this.loginToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.loginToolStripMenuItem.Text = "我的";
-            this.loginToolStripMenuItem.Click += new System.EventHandler(this.skinButton2_Click);
+            this.loginToolStripMenuItem.Click += new System.EventHandler(this.loginToolStripMenuItem_Click);
             // 
             // kczxToolStripMenuItem
             // 
@@ -700,7 +700,7 @@ namespace pelrelin {
                 ToolTip = null
             }});
             this.Text = "pelrelin1.0-33平台购物返利";
-            this.SysBottomClick += new CCWin.CCSkinMain.SysBottomEventHandler(this.skinButton3_Click);
+            this.SysBottomClick += new CCWin.CCSkinMain.SysBottomEventHandler(this.frmMain_SysBottomClick);
             this.Load += new System.EventHandler(this.frmMain_Load);
             this.skinTabControl1.ResumeLayout(false);
             this.allzh.ResumeLayout(false);
